@@ -2,7 +2,7 @@ using UnityEngine;
 
 public class WaterDropsAnimator : MonoBehaviour
 {
-    public UnityEngine.Texture2D[] water_textures;
+    public Texture2D[] water_textures;
     private float last_update_wiped;
     public MeshRenderer mesh_renderer;
     private int state;
