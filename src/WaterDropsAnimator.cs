@@ -11,8 +11,7 @@ public class WaterDropsAnimator : MonoBehaviour
     void Awake ()
     {
         // Copies the shared material so texture and color changes stay on this object.
-        Material m_instance = new Material(mesh_renderer.material);
-        mesh_renderer.material = m_instance;
+        mesh_renderer.material = new Material(mesh_renderer.material);
     }
 
     public void Init()
